@@ -25,6 +25,177 @@ namespace NMessenger.WP7ServiceReference {
         NMessenger.WP7ServiceReference.SubmitChangesResponse EndSubmitChanges(System.IAsyncResult result);
     }
     
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetWP7HistorySet", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public partial class GetWP7HistorySetRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetWP7HistorySetResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public partial class GetWP7HistorySetResponse {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public NMessenger.WP7ServiceReference.QueryResultOfWP7History GetWP7HistorySetResult;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetWP7UriListSet", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public partial class GetWP7UriListSetRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetWP7UriListSetResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public partial class GetWP7UriListSetResponse {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public NMessenger.WP7ServiceReference.QueryResultOfWP7UriList GetWP7UriListSetResult;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SubmitChanges", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public partial class SubmitChangesRequest {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public NMessenger.WP7ServiceReference.ChangeSetEntry[] changeSet;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SubmitChangesResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public partial class SubmitChangesResponse {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public NMessenger.WP7ServiceReference.ChangeSetEntry[] SubmitChangesResult;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="QueryResultOfWP7History", Namespace="DomainServices")]
+    public partial class QueryResultOfWP7History : object {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public NMessenger.WP7ServiceReference.WP7History[] RootResults { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int TotalCount { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="QueryResultOfWP7UriList", Namespace="DomainServices")]
+    public partial class QueryResultOfWP7UriList : object {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public NMessenger.WP7ServiceReference.WP7UriList[] RootResults { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int TotalCount { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="WP7History", Namespace="http://schemas.datacontract.org/2004/07/WP7Host.Web")]
+    public partial class WP7History : object {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Id { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Code { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Action { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime RegDT { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime UptDT { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool UseBT { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int WP7UriListId { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="WP7UriList", Namespace="http://schemas.datacontract.org/2004/07/WP7Host.Web")]
+    public partial class WP7UriList : object {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Id { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string UserName { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ChannelUri { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime RegDT { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime UptDT { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool UseBT { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ChangeSetEntry", Namespace="DomainServices")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(NMessenger.WP7ServiceReference.WP7History))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(NMessenger.WP7ServiceReference.WP7UriList))]
+    public partial class ChangeSetEntry : object {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Id { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public NMessenger.WP7ServiceReference.DomainOperation Operation { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public object Entity { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DomainServiceFault", Namespace="DomainServices")]
+    public partial class DomainServiceFault : object {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ErrorCode { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ErrorMessage { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class GetWP7HistorySetCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetWP7HistorySetCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public NMessenger.WP7ServiceReference.GetWP7HistorySetResponse Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((NMessenger.WP7ServiceReference.GetWP7HistorySetResponse)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class GetWP7UriListSetCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetWP7UriListSetCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public NMessenger.WP7ServiceReference.GetWP7UriListSetResponse Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((NMessenger.WP7ServiceReference.GetWP7UriListSetResponse)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class SubmitChangesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public SubmitChangesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public NMessenger.WP7ServiceReference.SubmitChangesResponse Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((NMessenger.WP7ServiceReference.SubmitChangesResponse)(this.results[0]));
+            }
+        }
+    }
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="DomainOperation", Namespace="DomainServices")]
     public enum DomainOperation : int {
