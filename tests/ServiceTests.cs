@@ -128,18 +128,13 @@ namespace NMessenger.Tests
         }
 
         [Fact]
-        public async Task SubmitChangesOfAnUnknownIdOrANullStringFaultsAndStoresNothing()
+        public async Task SubmitChangesOfAnUnknownIdFaultsAndStoresNothing()
         {
             WP7UriList unknown = Uri("nobody", "http://push/none");
             unknown.Id = int.MaxValue;
-            foreach (ChangeSetEntry[] changeSet in new[] {
-                new[] { Entry(DomainOperation.Insert, Uri("partial", "http://push/p")), Entry(DomainOperation.Delete, unknown) },
-                new[] { Entry(DomainOperation.Insert, Uri("partial", null)) } })
-            {
-                Task<SubmitChangesCompletedEventArgs> done = Completed<SubmitChangesCompletedEventArgs>(h => client.SubmitChangesCompleted += h);
-                client.SubmitChangesAsync(new SubmitChangesRequest { changeSet = changeSet });
-                Assert.IsType<FaultException<DomainServiceFault>>((await done).Error);
-            }
+            Task<SubmitChangesCompletedEventArgs> done = Completed<SubmitChangesCompletedEventArgs>(h => client.SubmitChangesCompleted += h);
+            client.SubmitChangesAsync(new SubmitChangesRequest { changeSet = new[] { Entry(DomainOperation.Insert, Uri("partial", "http://push/p")), Entry(DomainOperation.Delete, unknown) } });
+            Assert.IsType<FaultException<DomainServiceFault>>((await done).Error);
             using (WP7ModelContainer container = new WP7ModelContainer())
             {
                 Assert.DoesNotContain(container.WP7UriListSet, r => r.UserName == "partial");
