@@ -128,6 +128,7 @@ namespace System.Data.Objects
         internal List<TEntity> Query<TEntity>(string entitySetName)
         {
             List<TEntity> result = new List<TEntity>();
+            PropertyInfo[] scalars = Scalars(typeof(TEntity));
             lock (store)
             {
                 foreach (KeyValuePair<int, object[]> row in store.Rows(entitySetName))
@@ -136,7 +137,6 @@ namespace System.Data.Objects
                     if (!tracked.TryGetValue(Tuple.Create(entitySetName, row.Key), out entity))
                     {
                         entity = (EntityObject)(object)Activator.CreateInstance<TEntity>();
-                        PropertyInfo[] scalars = Scalars(typeof(TEntity));
                         for (int i = 0; i < scalars.Length; i++)
                         {
                             scalars[i].SetValue(entity, row.Value[i]);
